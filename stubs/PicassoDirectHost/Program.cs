@@ -1,0 +1,46 @@
+// Stand-in for the remote PicassoDirect service, which can't be had here. It hosts the one
+// operation that OTABlockForWebUpdate40FrameWork calls, keeps the blocked databases in memory
+// and prints one line per call with every argument it received.
+using System;
+using System.Collections.Generic;
+using System.ServiceModel;
+using System.Threading;
+
+namespace PicassoDirectHost
+{
+    [ServiceContract(Namespace = "http://picassodirecthost.pelsadex.dk", Name = "IPicassoDirect")]
+    public interface IPicassoDirect
+    {
+        [OperationContract]
+        string OTA_BlockPicasso(string serverName, string server2Name, string dbname, string uniqueID, string reason, bool batch);
+    }
+
+    [ServiceBehavior(InstanceContextMode = InstanceContextMode.Single, ConcurrencyMode = ConcurrencyMode.Single)]
+    public class PicassoDirect : IPicassoDirect
+    {
+        private readonly HashSet<string> blocked = new HashSet<string>();
+
+        public string OTA_BlockPicasso(string serverName, string server2Name, string dbname, string uniqueID, string reason, bool batch)
+        {
+            bool added = blocked.Add(serverName + "|" + server2Name + "|" + dbname);
+            string answer = string.Format("{0} on {1}/{2} {3}", dbname, serverName, server2Name, added ? "blocked" : "already blocked");
+            Console.WriteLine("OTA_BlockPicasso serverName={0} server2Name={1} dbname={2} uniqueID={3} reason={4} batch={5} -> {6}",
+                serverName, server2Name, dbname, uniqueID, reason, batch, answer);
+            return answer;
+        }
+    }
+
+    class Program
+    {
+        static void Main(string[] args)
+        {
+            string address = args.Length > 0 ? args[0] : "http://localhost:8733/PicassoDirect";
+            var host = new ServiceHost(new PicassoDirect());
+            host.AddServiceEndpoint(typeof(IPicassoDirect), new BasicHttpBinding(), address);
+            host.Open();
+            Console.WriteLine("Listening on " + address);
+            // Serve until the process is ended; standard input may be closed.
+            Thread.Sleep(Timeout.Infinite);
+        }
+    }
+}
