@@ -70,7 +70,7 @@ namespace OTABlockForWebUpdate40FrameWork.Tests
 
         private static List<string> RunProgram(string workingFolder)
         {
-            using (Process program = Mono(Built("src", "OTABlockForWebUpdate40FrameWork.exe"), "", workingFolder))
+            using (Process program = Mono(Built("src", "OTABlockForWebUpdate40FrameWork.exe"), workingFolder))
             {
                 program.StandardInput.Close();
                 var lines = program.StandardOutput.ReadToEnd().Split('\n').Select(line => line.TrimEnd('\r')).ToList();
@@ -87,9 +87,9 @@ namespace OTABlockForWebUpdate40FrameWork.Tests
             return Path.GetFullPath(Path.Combine(baseDir, "..", "..", "..", "..", project, "bin", configuration, "net48", exe));
         }
 
-        private static Process Mono(string exe, string arguments, string workingFolder)
+        private static Process Mono(string exe, string workingFolder)
         {
-            var start = new ProcessStartInfo("mono", "\"" + exe + "\" " + arguments)
+            var start = new ProcessStartInfo("mono", "\"" + exe + "\"")
             {
                 WorkingDirectory = workingFolder,
                 UseShellExecute = false,
@@ -108,7 +108,7 @@ namespace OTABlockForWebUpdate40FrameWork.Tests
 
             public StandIn()
             {
-                host = Mono(Built(Path.Combine("stubs", "PicassoDirectHost"), "PicassoDirectHost.exe"), "", Path.GetTempPath());
+                host = Mono(Built(Path.Combine("stubs", "PicassoDirectHost"), "PicassoDirectHost.exe"), Path.GetTempPath());
                 host.StandardInput.Close();
                 host.OutputDataReceived += (sender, e) => { if (e.Data != null) lock (lines) lines.Add(e.Data); };
                 host.BeginOutputReadLine();

@@ -15,7 +15,7 @@ namespace PicassoDirectHost
         string OTA_BlockPicasso(string serverName, string server2Name, string dbname, string uniqueID, string reason, bool batch);
     }
 
-    [ServiceBehavior(InstanceContextMode = InstanceContextMode.Single, ConcurrencyMode = ConcurrencyMode.Single)]
+    [ServiceBehavior(InstanceContextMode = InstanceContextMode.Single)]
     public class PicassoDirect : IPicassoDirect
     {
         private readonly HashSet<string> blocked = new HashSet<string>();
