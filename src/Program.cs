@@ -85,10 +85,10 @@ namespace OTABlockForWebUpdate40FrameWork
             Console.WriteLine("After: serverName = " + serverName);
 
             // The same server name fills both server arguments of the block call.
-            BlockHotel(serverName, serverName, picassoDBName);
+            result = BlockHotel(serverName, serverName, picassoDBName);
 
-            // The reply from BlockHotel is not used; "true" is printed whenever the call returns
-            // without throwing.
+            // The service's reply is printed: "true" when the database was blocked, else the
+            // service's failure reply.
             Console.WriteLine(result);
         }
 

@@ -37,6 +37,18 @@ namespace OTABlockForWebUpdate40FrameWork.Tests
         }
 
         [Fact]
+        public void PrintsTheServicesFailureReplyInsteadOfTrueWhenTheBlockFails()
+        {
+            string hotel = NewFolder();
+            File.WriteAllText(Path.Combine(hotel, "UserID.sys"), "[Database]\nDatabaseName=[]\nServerName=SQL04\n");
+
+            List<string> output = RunProgram(hotel);
+
+            Assert.Equal("No database name given for SQL04/SQL04", output.Last());
+            Assert.DoesNotContain("true", output);
+        }
+
+        [Fact]
         public void SaysSoAndBlocksNothingWhenNoUserIDSysIsFound()
         {
             int before = standIn.Lines().Count;

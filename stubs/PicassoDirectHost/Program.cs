@@ -1,6 +1,6 @@
 // Stand-in for the remote PicassoDirect service, which can't be had here. It hosts the one
-// operation that OTABlockForWebUpdate40FrameWork calls, keeps the blocked databases in memory
-// and prints one line per call with every argument it received.
+// operation that OTABlockForWebUpdate40FrameWork calls, keeps the blocked databases in memory,
+// answers "true" or a failure reply, and prints one line per call with every argument it received.
 using System;
 using System.Collections.Generic;
 using System.ServiceModel;
@@ -22,10 +22,11 @@ namespace PicassoDirectHost
 
         public string OTA_BlockPicasso(string serverName, string server2Name, string dbname, string uniqueID, string reason, bool batch)
         {
-            bool added = blocked.Add(serverName + "|" + server2Name + "|" + dbname);
-            string answer = string.Format("{0} on {1}/{2} {3}", dbname, serverName, server2Name, added ? "blocked" : "already blocked");
-            Console.WriteLine("OTA_BlockPicasso serverName={0} server2Name={1} dbname={2} uniqueID={3} reason={4} batch={5} -> {6}",
-                serverName, server2Name, dbname, uniqueID, reason, batch, answer);
+            // "true" when the database is blocked, else a failure reply: a database needs a name.
+            string answer = dbname != "" ? "true" : "No database name given for " + serverName + "/" + server2Name;
+            bool added = dbname != "" && blocked.Add(serverName + "|" + server2Name + "|" + dbname);
+            Console.WriteLine("OTA_BlockPicasso serverName={0} server2Name={1} dbname={2} uniqueID={3} reason={4} batch={5} -> {6}{7}",
+                serverName, server2Name, dbname, uniqueID, reason, batch, answer, added || dbname == "" ? "" : " (already blocked)");
             return answer;
         }
     }
