@@ -140,9 +140,9 @@ namespace OTABlockForWebUpdate40FrameWork
                         }
                     }
 
-                    // Uri escapes spaces as %20, and File.Exists needs the real folder name. Only
-                    // %20 is undone; other escapes stay as they are.
-                    lookinPath = lookinPath.Replace("%20", " ");
+                    // Uri escapes spaces, national letters and more (e.g. %20), and File.Exists
+                    // needs the real folder name, so every escape is undone.
+                    lookinPath = Uri.UnescapeDataString(lookinPath);
                     Console.WriteLine(string.Format("Looking(lookinPath) for {0} file in {1}", lookFor, lookinPath));
 
                     if (lookForDirectory)
@@ -188,6 +188,7 @@ namespace OTABlockForWebUpdate40FrameWork
             PicassoDirectService.PicassoDirectClient c = new PicassoDirectService.PicassoDirectClient();
             // The block is requested with batch set to true and "WebUpdate" as the reason.
             String str = c.OTA_BlockPicasso(serverName, server2Name, dbname, "087101098", "WebUpdate", true);
+            c.Close();
 
             return str;
         }
