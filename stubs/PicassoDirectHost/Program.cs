@@ -23,10 +23,14 @@ namespace PicassoDirectHost
         public string OTA_BlockPicasso(string serverName, string server2Name, string dbname, string uniqueID, string reason, bool batch)
         {
             // "true" when the database is blocked, else a failure reply: a database needs a name.
-            string answer = dbname != "" ? "true" : "No database name given for " + serverName + "/" + server2Name;
-            bool added = dbname != "" && blocked.Add(serverName + "|" + server2Name + "|" + dbname);
-            Console.WriteLine("OTA_BlockPicasso serverName={0} server2Name={1} dbname={2} uniqueID={3} reason={4} batch={5} -> {6}{7}",
-                serverName, server2Name, dbname, uniqueID, reason, batch, answer, added || dbname == "" ? "" : " (already blocked)");
+            string answer = "true";
+            string logged = answer;
+            if (dbname == "")
+                answer = logged = "No database name given for " + serverName + "/" + server2Name;
+            else if (!blocked.Add(serverName + "|" + server2Name + "|" + dbname))
+                logged = answer + " (already blocked)";
+            Console.WriteLine("OTA_BlockPicasso serverName={0} server2Name={1} dbname={2} uniqueID={3} reason={4} batch={5} -> {6}",
+                serverName, server2Name, dbname, uniqueID, reason, batch, logged);
             return answer;
         }
     }
