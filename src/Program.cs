@@ -105,14 +105,13 @@ namespace OTABlockForWebUpdate40FrameWork
                 Console.WriteLine("IsAbsoluteUri : {0}", currentUri.IsAbsoluteUri);
                 Console.WriteLine("IsUnc : {0}", currentUri.IsUnc);
                 bool found = false;
-                // The bound works out to segmentsToUse > 1, so the walk goes from the full path up
-                // through each parent folder and stops before the bare root segment. It ends at
-                // the first hit.
-                for (int segmentsToUse = currentUri.Segments.Length; segmentsToUse > 0 && (segmentsToUse > (currentUri.Segments.Length - (currentUri.Segments.Length - 1))) && !found; segmentsToUse--)
+                // The walk goes from the full path up through each parent folder and stops before
+                // the bare root segment. It ends at the first hit.
+                for (int segmentsToUse = currentUri.Segments.Length; segmentsToUse > 1 && !found; segmentsToUse--)
                 {
                     // Uri segments keep their trailing "/", so joining them rebuilds the prefix.
                     // Only a last segment without a slash needs the "\" separator added below.
-                    lookinPath = Path.Combine(currentUri.Segments.Take(segmentsToUse).ToArray()).ToString();
+                    lookinPath = Path.Combine(currentUri.Segments.Take(segmentsToUse).ToArray());
 
                     if (!currentUri.IsUnc)
                     {
