@@ -184,12 +184,12 @@ namespace OTABlockForWebUpdate40FrameWork
         {
             // The parameterless client takes its endpoint and binding from the application
             // configuration.
-            PicassoDirectService.PicassoDirectClient c = new PicassoDirectService.PicassoDirectClient();
+            PicassoDirectService.PicassoDirectClient client = new PicassoDirectService.PicassoDirectClient();
             // The block is requested with batch set to true and "WebUpdate" as the reason.
-            String str = c.OTA_BlockPicasso(serverName, server2Name, dbname, "087101098", "WebUpdate", true);
-            c.Close();
+            String reply = client.OTA_BlockPicasso(serverName, server2Name, dbname, "087101098", "WebUpdate", true);
+            client.Close();
 
-            return str;
+            return reply;
         }
 
         public static bool IsNetworkPath(string path)
